@@ -39,8 +39,7 @@ namespace c {
         /// before the load is needed.
         /// </summary>
         static CInterfaceAssemblyResolver() {
-            AppDomain domain = AppDomain.CurrentDomain;
-            domain.AssemblyResolve += new ResolveEventHandler(Resolver);
+            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Resolver);
         }
     } // class CInterfaceAssemblyResolver
 } // namespace c
